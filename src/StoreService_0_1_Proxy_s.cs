@@ -29,11 +29,10 @@ namespace Mercury.LR.NETService {
         [SoapDocumentMethod("http://www.melrifen.com/services/channel/store/contracts/2010/05/ILoggingService/RecordM" +
             "essages", RequestNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", ResponseNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public virtual void RecordMessages([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://www.melrifen.com/services/channel/store/entities/2010/05")] LogEntry[] messages, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string machine) {
-            StoreService Request = this;
-            Request.m_argNameArray = new string[] {
+            m_argNameArray = new string[] {
                     "messages",
                     "machine"};
-            Request.m_argValArray = new object[] {
+            m_argValArray = new object[] {
                     messages,
                     machine};
             m_paramsMetadata = MethodBase.GetCurrentMethod().GetParameters();
@@ -46,11 +45,10 @@ namespace Mercury.LR.NETService {
         [SoapDocumentMethod("http://www.melrifen.com/services/channel/store/contracts/2010/05/ILoggingService/RecordA" +
             "ctivities", RequestNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", ResponseNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public virtual void RecordActivities([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://www.melrifen.com/services/channel/store/entities/2010/05")] Activity[] activities, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string machine) {
-            StoreService Request = this;
-            Request.m_argNameArray = new string[] {
+            m_argNameArray = new string[] {
                     "activities",
                     "machine"};
-            Request.m_argValArray = new object[] {
+            m_argValArray = new object[] {
                     activities,
                     machine};
             m_paramsMetadata = MethodBase.GetCurrentMethod().GetParameters();
@@ -63,11 +61,10 @@ namespace Mercury.LR.NETService {
         [SoapDocumentMethod("http://www.melrifen.com/services/channel/store/contracts/2010/05/ILoggingService/RecordH" +
             "eartbeats", RequestNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", ResponseNamespace="http://www.melrifen.com/services/channel/store/contracts/2010/05", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public virtual void RecordHeartbeats([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://www.melrifen.com/services/channel/store/entities/2010/05")] Heartbeat[] heartbeats, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string machine) {
-            StoreService Request = this;
-            Request.m_argNameArray = new string[] {
+            m_argNameArray = new string[] {
                     "heartbeats",
                     "machine"};
-            Request.m_argValArray = new object[] {
+            m_argValArray = new object[] {
                     heartbeats,
                     machine};
             m_paramsMetadata = MethodBase.GetCurrentMethod().GetParameters();
